@@ -308,7 +308,7 @@ namespace AudioManagerLibrary.BL
 
         public void SetDefaultRecordingDevice(string deviceId)
         {
-            
+            this.mixers.Recording.DeviceId = int.Parse(deviceId);
         }
 
         /// <summary>
