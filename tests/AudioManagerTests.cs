@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using AudioManagerLibrary.AudioMixer;
+using AudioManagerLibrary.BL;
+using AudioManagerLibrary.Common;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The mixer is the winmm stand-in, whose devices come from the file that WINMM_DEVICES names;
+    /// each test gives it a new file, so the tests of this collection run one at a time.
+    /// </summary>
+    [Collection("winmm")]
+    public class AudioManagerTests
+    {
+        private static FunctionXPDevicesRecords WithDevices(string devices)
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, devices);
+            Environment.SetEnvironmentVariable("WINMM_DEVICES", file);
+            return new FunctionXPDevicesRecords(false, XMLParser.GetBERecordingList());
+        }
+
+        [Fact]
+        public void HeadsetListIsReadAndAMissingOrMalformedOneThrows()
+        {
+            DevicesInfoDevice headset = Assert.Single(XMLParser.GetBERecordingList());
+            Assert.Equal("USB Headset", headset.name);
+            Assert.StartsWith("USB\\", headset.Hid);
+
+            string list = Path.Combine(Application.StartupPath, "Webmic.xml");
+            string text = File.ReadAllText(list);
+            try
+            {
+                File.WriteAllText(list, "<DevicesInfo><Device name=");
+                Assert.Equal("Problem parsing microphones settings list", Assert.Throws<Exception>(() => XMLParser.GetBERecordingList()).Message);
+                File.Delete(list);
+                Assert.Equal("Config microphones settings is not exists", Assert.Throws<Exception>(() => XMLParser.GetBERecordingList()).Message);
+            }
+            finally
+            {
+                File.WriteAllText(list, text);
+            }
+        }
+
+        [Fact]
+        public void RecordingDevicesHaveTheirDefaultHeadsetAndRanges()
+        {
+            IFunctionDevice devices = WithDevices("HD Audio|both|both\nUSB Headset Pro|record|\nMonitor|play|\n");
+
+            List<IRecordingDeviceInfo> mics = devices.GetRecordingDevices();
+            Assert.Equal(new[] { "0 HD Audio True False 14", "1 USB Headset Pro False True 24" },
+                mics.Select(m => m.RecordingDeviceId + " " + m.RecordingDeviceName + " " + m.IsDefault + " " + m.IsBEHeadset + " " + m.Gain.MaxLevelDB));
+            Assert.Equal("USB\\VID_0000&PID_0000", mics[1].HId);
+            Assert.Equal(new[] { 0, 65535, 100, 32767 }, new[] { mics[1].Gain.MinLevel, mics[1].Gain.MaxLevel, mics[1].Gain.Increment, mics[1].Gain.CurrentLevel });
+            Assert.Equal(DS_BOOST_TYPE_EN.DS_BOOST_BOOLEAN, mics[1].Boost.BoostType);
+            Assert.Equal(new[] { 0f, 1f, -1f }, new[] { mics[1].Boost.MinGainDB, mics[1].Boost.MaxGainDB, mics[1].Boost.GainStepSizeDB });
+
+            IRecordingDeviceInfo mic = devices.GetDefaultRecordingDevice();
+            Assert.Equal("HD Audio", mic.RecordingDeviceName);
+            Assert.True(mic.IsDefault);
+            devices.SetDefaultRecordingDevice("1");
+            Assert.Equal(MMErrors.MMSYSERR_BADDEVICEID, Assert.Throws<MixerException>(() => devices.SetDefaultRecordingDevice("7")).ErrorCode);
+
+            // With no supported headset present, every microphone gets the wider dB range.
+            Assert.Equal(new[] { 24f }, WithDevices("HD Audio|both|both\n").GetRecordingDevices().Select(m => m.Gain.MaxLevelDB));
+        }
+
+        [Fact]
+        public void MicrophoneGainBoostAndMuteAreSetAndReadBack()
+        {
+            IFunctionDevice devices = WithDevices("HD Audio|both|both\nMonitor|play|\n");
+            IRecordingDeviceInfo mic = devices.GetRecordingDevices().Single();
+            float gain = 0;
+            int boost = -1;
+            bool mute = false;
+
+            Assert.True(devices.SetRecordingDeviceGain(mic, 1234.4f, false));
+            Assert.True(devices.GetRecordingDeviceGain(mic, ref gain, false));
+            Assert.Equal(1234f, gain);
+            Assert.True(devices.SetRecordingDeviceBoostLevel(mic, 1));
+            Assert.True(devices.GetDefaultRecordingDeviceBoostLevel(mic, ref boost));
+            Assert.Equal(1, boost);
+            Assert.Equal(1, devices.GetRecordingDevices().Single().Boost.CurrentLevel);
+            Assert.True(devices.SetDefaultRecordingDeviceBoostLevel(mic, 2));
+            Assert.True(devices.GetRecordingDeviceBoostLevel(mic, ref boost));
+            Assert.Equal(0, boost);
+            Assert.True(devices.SetMuteValue(mic, true));
+            Assert.True(devices.GetMuteValue(mic, ref mute));
+            Assert.True(mute);
+
+            RecordingDeviceInfo speakersOnly = new RecordingDeviceInfo { RecordingDeviceIndex = 1 };
+            Assert.False(devices.SetRecordingDeviceGain(speakersOnly, 1, false));
+            Assert.False(devices.GetMuteValue(speakersOnly, ref mute));
+            Assert.False(devices.GetRecordingDeviceBoostLevel(speakersOnly, ref boost));
+        }
+
+        [Fact]
+        public void PlaybackDevicesAreListedSelectedAndTheirVolumeSet()
+        {
+            IFunctionDevice devices = WithDevices("USB Headset|record|record\nHD Audio|both|both\nMonitor|play|\n");
+
+            Assert.Equal(new[] { "1 HD Audio", "2 Monitor" }, devices.GetPlaybackDevices().Select(d => d.Id + " " + d.DeviceName));
+            IPlaybackDeviceInfo speakers = devices.GetDefaultPlaybackDevice();
+            Assert.Equal(new[] { 32767, 0, 65535, 100 }, new[] { speakers.VolumeLevel, speakers.MinLevel, speakers.MaxLevel, speakers.Increment });
+            Assert.False(speakers.Mute);
+
+            Assert.True(devices.SetDefaultPlaybackDeviceVolume(1000));
+            Assert.Equal(1000, devices.GetDefaultPlaybackDevice().VolumeLevel);
+            devices.SetDefaultPlaybackDevice("2");
+            Assert.Equal(32767, devices.GetDefaultPlaybackDevice().VolumeLevel);
+            Assert.True(devices.SetDefaultPlaybackDeviceVolume(70000));
+            Assert.Equal(65535, devices.GetDefaultPlaybackDevice().VolumeLevel);
+            devices.SetDefaultPlaybackDevice("1");
+            Assert.Equal(1000, devices.GetDefaultPlaybackDevice().VolumeLevel);
+
+            MixerControl unknown = new MixerControl(1, 0, 99, "", MIXERCONTROL_CONTROLTYPE.VOLUME, 0, 0, 0, 65535, 100, 2, Channel.Uniform);
+            Assert.Equal(MMErrors.MIXERR_INVALCONTROL, Assert.Throws<MixerException>(() => unknown.ValueAsUnsigned).ErrorCode);
+        }
+
+        private static void WriteToTheLog()
+        {
+            AudioManagerLogger.WriteLine("a line");
+            AudioManagerLogger.CloseLog();
+        }
+
+        /// <summary>
+        /// The logger looks for the Logs folder once, so each case runs in an application domain of
+        /// its own.
+        /// </summary>
+        [Fact]
+        public void LogIsWrittenOnlyWhenTheLogsFolderExists()
+        {
+            string logs = AudioManagerDirectories.GetLogsPath();
+            Assert.Equal(Path.Combine(Application.StartupPath, "Logs") + Path.DirectorySeparatorChar, logs);
+            AppDomain domain = AppDomain.CreateDomain("without logs", null, AppDomain.CurrentDomain.SetupInformation);
+            domain.DoCallBack(WriteToTheLog);
+            AppDomain.Unload(domain);
+            Assert.False(Directory.Exists(logs));
+
+            Directory.CreateDirectory(logs);
+            try
+            {
+                domain = AppDomain.CreateDomain("with logs", null, AppDomain.CurrentDomain.SetupInformation);
+                domain.DoCallBack(WriteToTheLog);
+                AppDomain.Unload(domain);
+                Assert.Matches(new Regex(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}\ta line\r?\n$"), File.ReadAllText(logs + "AudioManager.log"));
+            }
+            finally
+            {
+                Directory.Delete(logs, true);
+            }
+            Assert.Contains(nameof(LogIsWrittenOnlyWhenTheLogsFolderExists), AudioManagerLogger.GetStackTrace());
+        }
+    }
+}
