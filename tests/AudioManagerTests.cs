@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using AudioManagerLibrary.AudioMixer;
 using AudioManagerLibrary.BL;
 using AudioManagerLibrary.Common;
+using AudioManagerLibrary.WinApi;
 using Xunit;
 
 namespace Tests
@@ -121,6 +123,42 @@ namespace Tests
 
             MixerControl unknown = new MixerControl(1, 0, 99, "", MIXERCONTROL_CONTROLTYPE.VOLUME, 0, 0, 0, 65535, 100, 2, Channel.Uniform);
             Assert.Equal(MMErrors.MIXERR_INVALCONTROL, Assert.Throws<MixerException>(() => unknown.ValueAsUnsigned).ErrorCode);
+        }
+
+        private static DevCommand Send(WorkerFunk worker, DevCommand.CommandFunc name, string device, int level)
+        {
+            DevCommand command = new DevCommand { CommandName = name, DeviceName = device, Level = level };
+            worker.Commands.Enqueue(command);
+            worker.EventRecord.Set();
+            Assert.True(command.EvMainEvent.WaitOne(10000), name + " was not done");
+            return command;
+        }
+
+        [Fact]
+        public void BoostWorkerRunsCommandsUntilSignalledWithNothingQueued()
+        {
+            IFunctionDevice devices = WithDevices("HD Audio|both|both\nUSB Headset|record|\n");
+            WorkerFunk worker = new WorkerFunk();
+            Thread thread = new Thread(worker.ThreadProc);
+            thread.Start();
+
+            Assert.True(Send(worker, DevCommand.CommandFunc.SetAGC, "USB Headset", 1).IsSuccess);
+            Assert.True(Send(worker, DevCommand.CommandFunc.SetBoost, "USB Headset", 1).IsSuccess);
+            IBoostInfo boost = Send(worker, DevCommand.CommandFunc.GetBoost, "USB Headset", 0).BoostInfoData;
+            Assert.Equal(DS_BOOST_TYPE_EN.DS_BOOST_BOOLEAN, boost.BoostType);
+            Assert.Equal(1, boost.CurrentLevel);
+            Assert.Equal(0, Send(worker, DevCommand.CommandFunc.GetBoost, "HD Audio", 0).BoostInfoData.CurrentLevel);
+            Assert.False(Send(worker, DevCommand.CommandFunc.SetBoost, "Nothing", 1).IsSuccess);
+            Assert.False(Send(worker, DevCommand.CommandFunc.SetAGC, "Nothing", 1).IsSuccess);
+            Assert.Null(Send(worker, DevCommand.CommandFunc.GetBoost, "Nothing", 0).BoostInfoData);
+
+            worker.EventRecord.Set();
+            Assert.True(thread.Join(10000));
+
+            Assert.Equal(1, devices.GetRecordingDevices()[1].Boost.CurrentLevel);
+            Mixers mixers = new Mixers();
+            mixers.Recording.DeviceId = 1;
+            Assert.True(mixers.Recording.Lines.GetMixerFirstLineByComponentType(MIXERLINE_COMPONENTTYPE.SRC_MICROPHONE).AGC);
         }
 
         private static void WriteToTheLog()

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using AudioManagerLibrary.BL;
 using AudioManagerLibrary.Common;
 
@@ -6,7 +7,8 @@ namespace AudioManagerLibrary.Example
 {
     /// <summary>
     /// Lists the recording devices, sets the default microphone's gain to the first argument when
-    /// one is given, and lists the playback devices and the default speakers' volume.
+    /// one is given, and lists the playback devices and the default speakers' volume. Then it
+    /// turns the default microphone's boost on through the boost worker thread and reads it back.
     /// </summary>
     internal static class Program
     {
@@ -40,6 +42,23 @@ namespace AudioManagerLibrary.Example
             IPlaybackDeviceInfo speakers = devices.GetDefaultPlaybackDevice();
             Console.WriteLine("Default speakers: volume {0} of {1}..{2}, {3}muted", speakers.VolumeLevel, speakers.MinLevel,
                 speakers.MaxLevel, speakers.Mute ? "" : "not ");
+
+            WorkerFunk worker = new WorkerFunk();
+            Thread thread = new Thread(worker.ThreadProc);
+            thread.Start();
+            DevCommand setBoost = new DevCommand { CommandName = DevCommand.CommandFunc.SetBoost, DeviceName = microphone.RecordingDeviceName, Level = 1 };
+            DevCommand getBoost = new DevCommand { CommandName = DevCommand.CommandFunc.GetBoost, DeviceName = microphone.RecordingDeviceName };
+            foreach (DevCommand command in new[] { setBoost, getBoost })
+            {
+                worker.Commands.Enqueue(command);
+                worker.EventRecord.Set();
+                command.EvMainEvent.WaitOne();
+            }
+            Console.WriteLine("Worker: boost of {0} {1}, reads {2}", microphone.RecordingDeviceName,
+                setBoost.IsSuccess ? "set to 1" : "could not be set", getBoost.BoostInfoData.CurrentLevel);
+            // A signal with nothing queued stops the worker.
+            worker.EventRecord.Set();
+            thread.Join();
         }
     }
 }

@@ -73,9 +73,23 @@ namespace AudioManagerLibrary.AudioMixer
         }
 
         /// <summary>
+        /// AGC is the on/off control whose name holds "AGC".
+        /// </summary>
+        public bool ContainsAGC
+        {
+            get { return GetControl(MIXERCONTROL_CONTROLTYPE.ONOFF, "AGC") != null; }
+        }
+
+        public bool AGC
+        {
+            get { return GetControl(MIXERCONTROL_CONTROLTYPE.ONOFF, "AGC").ValueAsBoolean; }
+            set { GetControl(MIXERCONTROL_CONTROLTYPE.ONOFF, "AGC").ValueAsBoolean = value; }
+        }
+
+        /// <summary>
         /// Returns null when the line has no control of that type whose name holds namePart.
         /// </summary>
-        internal MixerControl GetControl(MIXERCONTROL_CONTROLTYPE type, string namePart)
+        private MixerControl GetControl(MIXERCONTROL_CONTROLTYPE type, string namePart)
         {
             foreach (MIXERCONTROL control in mControls)
             {

@@ -65,8 +65,7 @@ namespace AudioManagerLibrary.BL
         }
 
         /// <summary>
-        /// Boost is reported as on/off only (0..1) when the line has a boost control, and as none
-        /// (0..0) otherwise. A step size of -1 marks it as not stepped.
+        /// The boost of the device's microphone source line (see BoostLogic.GetBoostInfo).
         /// </summary>
         private BoostInfo GetMicrophoneBoosInfo(int devId)
         {
@@ -77,22 +76,7 @@ namespace AudioManagerLibrary.BL
             {
                 if (line.ComponentType == MIXERLINE_COMPONENTTYPE.SRC_MICROPHONE)
                 {
-                    if (line.ContainsBoost)
-                    {
-                        resultInfo.BoostType = DS_BOOST_TYPE_EN.DS_BOOST_BOOLEAN;
-                        resultInfo.MinGainDB = 0;
-                        resultInfo.MaxGainDB = 1;
-                        resultInfo.CurrentLevel = line.Boost ? 1 : 0;
-                        resultInfo.GainStepSizeDB = -1;
-                    }
-                    else
-                    {
-                        resultInfo.BoostType = DS_BOOST_TYPE_EN.DS_BOOST_NONE;
-                        resultInfo.GainStepSizeDB = -1;
-                        resultInfo.MinGainDB = 0;
-                        resultInfo.MaxGainDB = 0;
-                        resultInfo.CurrentLevel = 0;
-                    }
+                    resultInfo = BoostLogic.GetBoostInfo(line);
                 }
             }
 
