@@ -82,17 +82,27 @@ namespace Tests
             Assert.Contains("404", e.Exception.Message);
         }
 
-        [Fact]
-        public void SecondDownloadWaitsForTheOnlySlot()
+        /// <summary>
+        /// Starts two downloads with one slot; the server holds back the first until its gate is set.
+        /// </summary>
+        private object[] StartTwoWithOneSlot()
         {
             Serve("/first.bin", 2000);
             Serve("/second.bin", 2000);
             server.Gates["/first.bin"] = new ManualResetEvent(false);
             downloader.MaxDownloads = 1;
-
             object first = downloader.DownloadFile(server.Url + "first.bin", folder, false, null);
             object second = downloader.DownloadFile(server.Url + "second.bin", folder, false, null);
             Thread.Sleep(1000);
+            return new[] { first, second };
+        }
+
+        [Fact]
+        public void SecondDownloadWaitsForTheOnlySlot()
+        {
+            object[] keys = StartTwoWithOneSlot();
+            object first = keys[0], second = keys[1];
+
             Assert.Equal(new[] { first }, downloader.CurrentDownloadingKeys);
             Assert.Equal(new[] { "/first.bin" }, server.Requests);
 
@@ -105,13 +115,8 @@ namespace Tests
         [Fact]
         public void StoppedDownloadEndsWithoutCompleting()
         {
-            Serve("/first.bin", 2000);
-            Serve("/second.bin", 2000);
-            server.Gates["/first.bin"] = new ManualResetEvent(false);
-            downloader.MaxDownloads = 1;
-            object first = downloader.DownloadFile(server.Url + "first.bin", folder, false, null);
-            object second = downloader.DownloadFile(server.Url + "second.bin", folder, false, null);
-            Thread.Sleep(500);
+            object[] keys = StartTwoWithOneSlot();
+            object first = keys[0], second = keys[1];
 
             downloader.StopDownload(first);
             server.Gates["/first.bin"].Set();
