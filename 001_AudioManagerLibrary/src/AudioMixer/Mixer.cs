@@ -110,7 +110,8 @@ namespace AudioManagerLibrary.AudioMixer
         private MixerLines ReadLines(int deviceId)
         {
             MixerLines lines = new MixerLines();
-            for (uint destination = 0; destination < GetCaps(deviceId).cDestinations; destination++)
+            uint destinations = GetCaps(deviceId).cDestinations;
+            for (uint destination = 0; destination < destinations; destination++)
             {
                 MIXERLINE line = GetLine(deviceId, destination, 0, MIXER_GETLINEINFOFLAG.DESTINATION);
                 if (line.dwComponentType == mDestination)
