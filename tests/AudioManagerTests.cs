@@ -53,10 +53,10 @@ namespace Tests
         [Fact]
         public void RecordingDevicesHaveTheirDefaultHeadsetAndRanges()
         {
-            IFunctionDevice devices = WithDevices("HD Audio|both|both\nUSB Headset Pro|record|\nMonitor|play|\n");
+            IFunctionDevice devices = WithDevices("HD Audio|both|play\nUSB Headset Pro|record|record\nMonitor|play|\n");
 
             List<IRecordingDeviceInfo> mics = devices.GetRecordingDevices();
-            Assert.Equal(new[] { "0 HD Audio True False 14", "1 USB Headset Pro False True 24" },
+            Assert.Equal(new[] { "0 HD Audio False False 14", "1 USB Headset Pro True True 24" },
                 mics.Select(m => m.RecordingDeviceId + " " + m.RecordingDeviceName + " " + m.IsDefault + " " + m.IsBEHeadset + " " + m.Gain.MaxLevelDB));
             Assert.Equal("USB\\VID_0000&PID_0000", mics[1].HId);
             Assert.Equal(new[] { 0, 65535, 100, 32767 }, new[] { mics[1].Gain.MinLevel, mics[1].Gain.MaxLevel, mics[1].Gain.Increment, mics[1].Gain.CurrentLevel });
@@ -64,7 +64,7 @@ namespace Tests
             Assert.Equal(new[] { 0f, 1f, -1f }, new[] { mics[1].Boost.MinGainDB, mics[1].Boost.MaxGainDB, mics[1].Boost.GainStepSizeDB });
 
             IRecordingDeviceInfo mic = devices.GetDefaultRecordingDevice();
-            Assert.Equal("HD Audio", mic.RecordingDeviceName);
+            Assert.Equal("1 USB Headset Pro", mic.RecordingDeviceId + " " + mic.RecordingDeviceName);
             Assert.True(mic.IsDefault);
             devices.SetDefaultRecordingDevice("1");
             Assert.Equal(MMErrors.MMSYSERR_BADDEVICEID, Assert.Throws<MixerException>(() => devices.SetDefaultRecordingDevice("7")).ErrorCode);

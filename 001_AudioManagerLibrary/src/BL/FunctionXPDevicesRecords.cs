@@ -296,20 +296,20 @@ namespace AudioManagerLibrary.BL
         }
 
         /// <summary>
-        /// Selects the recording device using the playback default id, so the two ids are treated
-        /// as interchangeable.
+        /// Selects the recording device with the recording default id, the one that
+        /// GetRecordingDevices marks as the default.
         /// </summary>
         public IRecordingDeviceInfo GetDefaultRecordingDevice()
         {
             try
             {
-                this.mixers.Recording.DeviceId = this.mixers.Playback.DeviceIdDefault;
+                this.mixers.Recording.DeviceId = this.mixers.Recording.DeviceIdDefault;
                 DetectRecordingDevices detectRecordingDevices = new DetectRecordingDevices(mixers, lstBE);
                 return ConvertMixerDetail2RecordingDeviceInfo(this.mixers.Recording.DeviceDetail, true, detectRecordingDevices);
             }
             catch (Exception ex)
             {
-                AudioManagerLogger.WriteLine(string.Format("Error GetDefaultPlaybackDevice {0}", ex.StackTrace));    
+                AudioManagerLogger.WriteLine(string.Format("Error GetDefaultRecordingDevice {0}", ex.StackTrace));    
             }
 
             return null;
