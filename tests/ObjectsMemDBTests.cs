@@ -13,7 +13,7 @@ namespace Tests
             Assert.True(db.New("store"));
             Assert.Equal("store", db.GetDatabaseName());
             Assert.True(db.CreateHierarchy("store", "files.images"));
-            Assert.True(db.AddObject("store.files", "doc", "<doc kind=\"a\"><page><line /></page></doc>"));
+            Assert.True(db.AddObject("store.files", "doc", "\n<doc kind=\"a\"><page><line /></page></doc>"));
             Assert.True(db.AddObjectData("store.files.doc", "<note /><note />"));
             Assert.Equal("<store><files><images /><doc kind=\"a\"><page><line /></page><note /><note /></doc></files></store>", db.SaveToText());
 
@@ -28,8 +28,11 @@ namespace Tests
             Assert.True(db.AddObject("store", "copy", other));
             Assert.Equal("<copy><line /></copy>", db.GetObject("store.copy").XML);
 
+            Assert.Equal(2, db.FindLocations("store.doc.note"));
             Assert.True(db.RemoveObject("store.doc", "note[2]"));
+            Assert.Equal(1, db.FindLocations("store.doc.note"));
             Assert.True(db.RemoveObjects("store.files"));
+            Assert.False(db.CopyObjects("store.files", "store"));
             Assert.True(db.RemoveObjects("store.doc", "page"));
             Assert.Equal("<store><doc kind=\"a\"><note /></doc><copy><line /></copy></store>", db.SaveToText());
 
@@ -38,8 +41,10 @@ namespace Tests
             ObjectsMemDB loaded = new ObjectsMemDB();
             Assert.True(loaded.LoadFromFile(file));
             Assert.Equal(db.SaveToText(), loaded.SaveToText());
-            Assert.True(loaded.LoadFromText("<other><a /></other>"));
+            Assert.True(loaded.LoadFromText("<other><a /><b /></other>"));
             Assert.Equal("other", loaded.GetDatabaseName());
+            Assert.True(loaded.AddParentObject("other", "group", new TStringList { ["label"] = "g" }));
+            Assert.Equal("<other><group label=\"g\"><a /><b /></group></other>", loaded.SaveToText());
             File.Delete(file);
         }
 

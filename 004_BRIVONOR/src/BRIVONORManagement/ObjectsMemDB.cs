@@ -4,7 +4,7 @@ namespace BRIVONOR.BRIVONORManagement
 {
     /// <summary>
     /// Paths are dotted locations turned into XPath. Query results are cached in locations and
-    /// reused while the same XPath is asked for again.
+    /// reused while the same XPath is asked for again; a load or a removal drops the cache.
     /// </summary>
     public class ObjectsMemDB
     {
@@ -357,6 +357,7 @@ namespace BRIVONOR.BRIVONORManagement
             }
 
             found.RemoveNode();
+            this.ResetQuery();
             return true;
         }
 
@@ -370,6 +371,7 @@ namespace BRIVONOR.BRIVONORManagement
                 locations[ctrl].RemoveNode();
             }
 
+            this.ResetQuery();
             return true;
         }
 
@@ -661,10 +663,10 @@ namespace BRIVONOR.BRIVONORManagement
 
         public Boolean AddParentObject(String Location, String ObjectName, TStrings Properties)
         {
-            // The matches' XML is taken before they are removed and then re-added under
-            // ObjectName.
-            OutputXML parent = this.GetObjects(Location);
-            this.RemoveObjects(Location);
+            // The XML of the objects under Location is taken before they are removed and then
+            // re-added inside ObjectName.
+            OutputXML parent = this.GetObjects(Location + ".*");
+            this.RemoveObjects(Location + ".*");
             this.AddObject(Location, ObjectName, parent.XML);
 
             // When Properties is null, no properties are set and the result is true.

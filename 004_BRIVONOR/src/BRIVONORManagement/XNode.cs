@@ -92,7 +92,7 @@ namespace BRIVONOR.BRIVONORManagement
         }
 
         /// <summary>
-        /// Adds the root element of XML under the name Name, with its attributes and content; a
+        /// Adds the first element of XML under the name Name, with its attributes and content; a
         /// node's own name and XML add one copy of it. An empty Name adds the XML as it is.
         /// </summary>
         public void AddNode(String Name, String XML)
@@ -105,7 +105,7 @@ namespace BRIVONOR.BRIVONORManagement
                 return;
             }
 
-            XmlNode root = fragment.FirstChild;
+            XmlNode root = fragment.SelectSingleNode("*");
             XmlElement element = node.OwnerDocument.CreateElement(Name);
             foreach (XmlAttribute attribute in root.Attributes)
             {
