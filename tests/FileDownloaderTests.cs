@@ -126,5 +126,20 @@ namespace Tests
             Assert.Empty(downloader.CurrentDownloadingKeys);
             Assert.Equal(0, new FileInfo(Path.Combine(folder, "first.bin")).Length);
         }
+
+        [Fact]
+        public void FailedDownloadStartsAgainAfterPauseAndResumeAll()
+        {
+            Serve("/done.bin", 2000);
+            Serve("/next.bin", 2000);
+            downloader.MaxDownloads = 1;
+            WaitFor<DownloadFailureEventArgs>(downloader.DownloadFile(server.Url + "none.bin", folder, false, null));
+            WaitFor<DownloadProgressEventArgs>(downloader.DownloadFile(server.Url + "done.bin", folder, false, null));
+
+            downloader.PauseDownload();
+            downloader.ResumeDownload();
+            WaitFor<DownloadProgressEventArgs>(downloader.DownloadFile(server.Url + "next.bin", folder, false, null));
+            Assert.Equal(new[] { "/none.bin", "/done.bin", "/none.bin", "/next.bin" }, server.Requests);
+        }
     }
 }

@@ -533,15 +533,7 @@ namespace BRIVONOR.BRIVONORWeb
 		public void ResumeDownload(object key)
 		{
 			DownloadInfo di = this.GetDownloadInfo(key);
-			if (di.paused)
-			{
-				//The thread was paused
-				di.canceled = false;
-				di.paused = false;
-				di.queuing = true;
-				this.ContinueQueuedDownloads();
-			}
-			else if (di.canceled)
+			if (di.canceled)
 			{
 				//The thread was stopped for some reason
 				di.canceled = false;
@@ -551,6 +543,14 @@ namespace BRIVONOR.BRIVONORWeb
 				di.theThread = new Thread(new ParameterizedThreadStart(this.Download));
 				di.theThread.IsBackground = true;
 				di.theThread.Start(di);
+				this.ContinueQueuedDownloads();
+			}
+			else if (di.paused)
+			{
+				//The thread was paused
+				di.canceled = false;
+				di.paused = false;
+				di.queuing = true;
 				this.ContinueQueuedDownloads();
 			}
 		}
