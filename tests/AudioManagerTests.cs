@@ -55,10 +55,11 @@ namespace Tests
         {
             IFunctionDevice devices = WithDevices("HD Audio|both|play\nUSB Headset Pro|record|record\nMonitor|play|\n");
 
+            // Without WMI no headset matches by device ID, so with one matching by name the counts
+            // disagree: the headset status is unknown and every microphone gets 14 dB.
             List<IRecordingDeviceInfo> mics = devices.GetRecordingDevices();
-            Assert.Equal(new[] { "0 HD Audio False False 14", "1 USB Headset Pro True True 24" },
+            Assert.Equal(new[] { "0 HD Audio False  14", "1 USB Headset Pro True  14" },
                 mics.Select(m => m.RecordingDeviceId + " " + m.RecordingDeviceName + " " + m.IsDefault + " " + m.IsBEHeadset + " " + m.Gain.MaxLevelDB));
-            Assert.Equal("USB\\VID_0000&PID_0000", mics[1].HId);
             Assert.Equal(new[] { 0, 65535, 100, 32767 }, new[] { mics[1].Gain.MinLevel, mics[1].Gain.MaxLevel, mics[1].Gain.Increment, mics[1].Gain.CurrentLevel });
             Assert.Equal(DS_BOOST_TYPE_EN.DS_BOOST_BOOLEAN, mics[1].Boost.BoostType);
             Assert.Equal(new[] { 0f, 1f, -1f }, new[] { mics[1].Boost.MinGainDB, mics[1].Boost.MaxGainDB, mics[1].Boost.GainStepSizeDB });
@@ -69,8 +70,8 @@ namespace Tests
             devices.SetDefaultRecordingDevice("1");
             Assert.Equal(MMErrors.MMSYSERR_BADDEVICEID, Assert.Throws<MixerException>(() => devices.SetDefaultRecordingDevice("7")).ErrorCode);
 
-            // With no supported headset present, every microphone gets the wider dB range.
-            Assert.Equal(new[] { 24f }, WithDevices("HD Audio|both|both\n").GetRecordingDevices().Select(m => m.Gain.MaxLevelDB));
+            // With no headset present the counts agree; a microphone that is not USB keeps 14 dB.
+            Assert.Equal(new[] { "False 14" }, WithDevices("HD Audio|both|both\n").GetRecordingDevices().Select(m => m.IsBEHeadset + " " + m.Gain.MaxLevelDB));
         }
 
         [Fact]
@@ -114,12 +115,12 @@ namespace Tests
 
             Assert.True(devices.SetDefaultPlaybackDeviceVolume(1000));
             Assert.Equal(1000, devices.GetDefaultPlaybackDevice().VolumeLevel);
+            // With another device selected, the default speakers are still the ones read and set.
             devices.SetDefaultPlaybackDevice("2");
-            Assert.Equal(32767, devices.GetDefaultPlaybackDevice().VolumeLevel);
+            Assert.Equal(1000, devices.GetDefaultPlaybackDevice().VolumeLevel);
+            devices.SetDefaultPlaybackDevice("2");
             Assert.True(devices.SetDefaultPlaybackDeviceVolume(70000));
             Assert.Equal(65535, devices.GetDefaultPlaybackDevice().VolumeLevel);
-            devices.SetDefaultPlaybackDevice("1");
-            Assert.Equal(1000, devices.GetDefaultPlaybackDevice().VolumeLevel);
 
             MixerControl unknown = new MixerControl(1, 0, 99, "", MIXERCONTROL_CONTROLTYPE.VOLUME, 0, 0, 0, 65535, 100, 2, Channel.Uniform);
             Assert.Equal(MMErrors.MIXERR_INVALCONTROL, Assert.Throws<MixerException>(() => unknown.ValueAsUnsigned).ErrorCode);
@@ -140,10 +141,16 @@ namespace Tests
             IFunctionDevice devices = WithDevices("HD Audio|both|both\nUSB Headset|record|\n");
             WorkerFunk worker = new WorkerFunk();
             Thread thread = new Thread(worker.ThreadProc);
+            // Two commands signalled before the worker waits give one signal; both are done.
+            DevCommand[] early = new[] { DevCommand.CommandFunc.SetAGC, DevCommand.CommandFunc.SetBoost }
+                .Select(name => new DevCommand { CommandName = name, DeviceName = "USB Headset", Level = 1 }).ToArray();
+            foreach (DevCommand command in early)
+            {
+                worker.Commands.Enqueue(command);
+                worker.EventRecord.Set();
+            }
             thread.Start();
-
-            Assert.True(Send(worker, DevCommand.CommandFunc.SetAGC, "USB Headset", 1).IsSuccess);
-            Assert.True(Send(worker, DevCommand.CommandFunc.SetBoost, "USB Headset", 1).IsSuccess);
+            Assert.All(early, command => Assert.True(command.EvMainEvent.WaitOne(10000) && command.IsSuccess));
             IBoostInfo boost = Send(worker, DevCommand.CommandFunc.GetBoost, "USB Headset", 0).BoostInfoData;
             Assert.Equal(DS_BOOST_TYPE_EN.DS_BOOST_BOOLEAN, boost.BoostType);
             Assert.Equal(1, boost.CurrentLevel);

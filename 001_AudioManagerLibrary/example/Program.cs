@@ -19,9 +19,10 @@ namespace AudioManagerLibrary.Example
             Console.WriteLine("Recording devices:");
             foreach (IRecordingDeviceInfo mic in devices.GetRecordingDevices())
             {
-                Console.WriteLine("  [{0}] {1}{2}, {3}supported headset, gain {4}..{5} (0..{6} dB) at {7}, boost {8} at {9}",
+                Console.WriteLine("  [{0}] {1}{2}, {3}, gain {4}..{5} (0..{6} dB) at {7}, boost {8} at {9}",
                     mic.RecordingDeviceId, mic.RecordingDeviceName, mic.IsDefault ? " (default)" : "",
-                    mic.IsBEHeadset == true ? "" : "not a ", mic.Gain.MinLevel, mic.Gain.MaxLevel, mic.Gain.MaxLevelDB,
+                    mic.IsBEHeadset == null ? "headset status unknown" : mic.IsBEHeadset.Value ? "supported headset" : "not a supported headset",
+                    mic.Gain.MinLevel, mic.Gain.MaxLevel, mic.Gain.MaxLevelDB,
                     mic.Gain.CurrentLevel, mic.Boost.BoostType, mic.Boost.CurrentLevel);
             }
 

@@ -1146,12 +1146,9 @@ namespace AudioManagerLibrary.AudioMixer
                         error = (MMErrors)MixerNative.mixerGetControlDetails(mHMixer, ref mcd, MIXER_GETCONTROLDETAILSFLAG.LISTTEXT);
                     }
 
-                    // If the list text can't be read, the setter returns without changing anything
-                    // and without throwing. This differs from the open failure above, which does
-                    // throw.
                     if (error != MMErrors.MMSYSERR_NOERROR)
                     {
-                        return;
+                        throw new MixerException(error, Mixers.GetErrorDescription(FuncName.fnMixerGetControlDetails, error));
                     }
 
                     if (IntPtr.Size == 4)
@@ -1168,11 +1165,9 @@ namespace AudioManagerLibrary.AudioMixer
                         mcd.paDetails = cdbPtr;
 
                         error = (MMErrors)MixerNative.mixerGetControlDetails(mHMixer, ref mcd, 0x80000000u);
-                        // A failed read of the current selection also ends the setter quietly, so
-                        // the caller can't tell that nothing was applied.
                         if (error != MMErrors.MMSYSERR_NOERROR)
                         {
-                            return;
+                            throw new MixerException(error, Mixers.GetErrorDescription(FuncName.fnMixerGetControlDetails, error));
                         }
 
                         // The loop bound is cMultipleItems as it stands on the structure after the
@@ -1200,9 +1195,11 @@ namespace AudioManagerLibrary.AudioMixer
                             }
                         }
 
-                        // The result of this set call is not checked. The setter raises nothing
-                        // when the driver rejects the new selection.
                         error = (MMErrors)MixerNative.mixerSetControlDetails(mHMixer, ref mcd, MIXER_SETCONTROLDETAILSFLAG.VALUE);
+                        if (error != MMErrors.MMSYSERR_NOERROR)
+                        {
+                            throw new MixerException(error, Mixers.GetErrorDescription(FuncName.fnMixerSetControlDetails, error));
+                        }
                     }
                     else
                     {
@@ -1220,7 +1217,7 @@ namespace AudioManagerLibrary.AudioMixer
                         error = (MMErrors)MixerNative.mixerGetControlDetails(mHMixer, ref mcd, 0x80000000u);
                         if (error != MMErrors.MMSYSERR_NOERROR)
                         {
-                            return;
+                            throw new MixerException(error, Mixers.GetErrorDescription(FuncName.fnMixerGetControlDetails, error));
                         }
 
                         for (uint i = 0; i < mcd.cMultipleItems; i++)
@@ -1243,6 +1240,10 @@ namespace AudioManagerLibrary.AudioMixer
                         }
 
                         error = (MMErrors)MixerNative.mixerSetControlDetails(mHMixer, ref mcd, MIXER_SETCONTROLDETAILSFLAG.VALUE);
+                        if (error != MMErrors.MMSYSERR_NOERROR)
+                        {
+                            throw new MixerException(error, Mixers.GetErrorDescription(FuncName.fnMixerSetControlDetails, error));
+                        }
                     }
                 }
                 finally

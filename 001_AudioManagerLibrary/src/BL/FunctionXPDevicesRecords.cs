@@ -133,17 +133,17 @@ namespace AudioManagerLibrary.BL
             }
 
             /// <summary>
-            /// Despite its earlier assignment, _countAllMicrophones ends up holding only the number
-            /// of mixer devices whose name contains a configured headset name.
+            /// _countMicrophoneMixer is the number of mixer devices whose name contains a
+            /// configured headset name.
             /// </summary>
             private void GetCountBEMisrophoneByAudioMixer()
             {
-                _countAllMicrophones = 0;
+                _countMicrophoneMixer = 0;
                 foreach (MixerDetail devInfo in _mixers.Recording.Devices)
                 {
                     if (_lstBE.Find(x => { return devInfo.MixerName.IndexOf(x.name) > -1; }) != null)
                     {
-                        _countAllMicrophones++;
+                        _countMicrophoneMixer++;
                     }
                 }
             }
@@ -156,21 +156,22 @@ namespace AudioManagerLibrary.BL
                 {
                     // WMI query on Win32_SoundDevice. Any failure is swallowed, which leaves both
                     // counts at zero.
-                    ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_SoundDevice");
-                    foreach (ManagementObject queryObj in searcher.Get())
+                    using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_SoundDevice"))
+                    using (ManagementObjectCollection soundDevices = searcher.Get())
                     {
-                        string deviceID = queryObj.GetPropertyValue("DeviceID").ToString();
-
-                        if (_lstBE.Find(x => { return deviceID.StartsWith(x.Hid); }) != null)
+                        foreach (ManagementObject queryObj in soundDevices)
                         {
-                            _countMicrophoneWin32++;
-                        }
+                            string deviceID = queryObj.GetPropertyValue("DeviceID").ToString();
 
-                        // Every USB device is counted here, including supported headsets already
-                        // counted above.
-                        if (deviceID.StartsWith("USB"))
-                        {
-                            _countUsbNonBE++;
+                            if (_lstBE.Find(x => { return deviceID.StartsWith(x.Hid); }) != null)
+                            {
+                                _countMicrophoneWin32++;
+                            }
+                            // Other USB devices; a supported headset is counted once, above.
+                            else if (deviceID.StartsWith("USB"))
+                            {
+                                _countUsbNonBE++;
+                            }
                         }
                     }
                 }
@@ -181,7 +182,7 @@ namespace AudioManagerLibrary.BL
             }
 
             /// <summary>
-            /// Example: 2 matched mixer names, 1 headset by Hid and 1 USB device gives 2-1-1=0, so
+            /// Example: 2 microphones, 1 headset by Hid and 1 other USB device gives 2-1-1=0, so
             /// this returns false.
             /// </summary>
             public bool IsExistNonUsbDevice()
@@ -190,8 +191,8 @@ namespace AudioManagerLibrary.BL
             }
 
             /// <summary>
-            /// _countMicrophoneMixer is never assigned and stays 0, so this is true only when no
-            /// device ID matched a headset Hid.
+            /// True when as many headsets match by mixer name as by device ID. Where WMI is missing
+            /// no device ID matches, so this is true only when no mixer name matches either.
             /// </summary>
             public bool isPossibleBE()
             {
@@ -479,14 +480,14 @@ namespace AudioManagerLibrary.BL
         }
 
         /// <summary>
-        /// Returns the first speaker destination line on the current playback device, or null if
+        /// Returns the first speaker destination line on the default playback device, or null if
         /// none exists or the read fails.
         /// </summary>
         public IPlaybackDeviceInfo GetDefaultPlaybackDevice()
         {
             try
             {
-                this.mixers.Recording.DeviceId = this.mixers.Playback.DeviceIdDefault;
+                this.mixers.Playback.DeviceId = this.mixers.Playback.DeviceIdDefault;
                 var playbackInfo =  new  PlaybackDeviceInfo();
                 foreach (MixerLine line in this.mixers.Playback.Lines)
                 {
@@ -513,7 +514,7 @@ namespace AudioManagerLibrary.BL
             bool result = false;
             try
             {
-                this.mixers.Recording.DeviceId = this.mixers.Playback.DeviceIdDefault;
+                this.mixers.Playback.DeviceId = this.mixers.Playback.DeviceIdDefault;
 
 
                 // Adjusts the left channel of the first speakers line. If there is no such line,

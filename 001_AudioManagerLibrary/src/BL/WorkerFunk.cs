@@ -17,9 +17,8 @@ namespace AudioManagerLibrary.BL
 
         public WorkerFunk()
         {
-            // A non-synchronized Queue is shared across threads, so enqueue and dequeue must not
-            // run at the same time.
-            Commands = new Queue();
+            // The queue is shared by the producers and this worker, so it is synchronized.
+            Commands = Queue.Synchronized(new Queue());
         }
 
         public Queue Commands { get => commands; set => commands = value; }
@@ -33,8 +32,8 @@ namespace AudioManagerLibrary.BL
             BoostWorkerAPI.Init();
             while (false == isStop)
             {
-                // AutoResetEvent releases one wait per Set, so several enqueues coalesced into a
-                // single signal leave commands queued until the next signal.
+                // AutoResetEvent merges the signals given before a wait into one, so after each
+                // command the worker signals itself while others are queued.
                 if (eventRecord.WaitOne())
                 {
                     if (commands.Count > 0)
@@ -75,6 +74,10 @@ namespace AudioManagerLibrary.BL
                             default:
                                 break;
 
+                        }
+                        if (commands.Count > 0)
+                        {
+                            eventRecord.Set();
                         }
                     }
                     else

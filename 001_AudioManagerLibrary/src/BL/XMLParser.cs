@@ -29,9 +29,8 @@ namespace AudioManagerLibrary.BL
             try
             {
                 string fileXmlContent = File.ReadAllText(configFilepath);
-                // FromTypes returns one serializer per type given, so [0] is the serializer for
-                // DevicesInfo.
-                XmlSerializer deserializer = XmlSerializer.FromTypes(new[] { typeof(DevicesInfo) })[0];
+                // This constructor reuses the serializer assembly that it builds for DevicesInfo.
+                XmlSerializer deserializer = new XmlSerializer(typeof(DevicesInfo));
                 using (XmlTextReader xmlTextReader = new XmlTextReader(new StringReader(fileXmlContent)))
                 {
                     // A null resolver keeps external DTDs and entities from being fetched while
