@@ -70,6 +70,11 @@ namespace Tests
 
             Assert.True(WaitFor<DownloadProgressEventArgs>(right).Completed);
             Assert.Equal(DownloadFailureEventArgs.DownloadFailureReason.CRCError, WaitFor<DownloadFailureEventArgs>(wrong).FailReason);
+
+            // A connection that ends before the announced length fails the same way.
+            server.Announced["/a.bin"] = 5000;
+            object cut = downloader.DownloadFile(server.Url + "a.bin", "", false, Path.Combine(folder, "cut.bin"), null);
+            Assert.Equal(DownloadFailureEventArgs.DownloadFailureReason.CRCError, WaitFor<DownloadFailureEventArgs>(cut).FailReason);
         }
 
         [Fact]

@@ -9,7 +9,8 @@ namespace Tests
 {
     /// <summary>
     /// HTTP server on 127.0.0.1 for the download tests: serves Files by path, answers 404 for any
-    /// other path, and holds back the answer for a path in Gates until its gate is set.
+    /// other path, and holds back the answer for a path in Gates until its gate is set. For a path
+    /// in Announced it announces that length and ends the connection after the file.
     /// </summary>
     internal sealed class LocalServer : IDisposable
     {
@@ -17,6 +18,7 @@ namespace Tests
 
         public readonly ConcurrentDictionary<string, byte[]> Files = new ConcurrentDictionary<string, byte[]>();
         public readonly ConcurrentDictionary<string, ManualResetEvent> Gates = new ConcurrentDictionary<string, ManualResetEvent>();
+        public readonly ConcurrentDictionary<string, long> Announced = new ConcurrentDictionary<string, long>();
         public readonly List<string> Requests = new List<string>();
         public readonly string Url;
 
@@ -59,8 +61,10 @@ namespace Tests
                     gate.WaitOne();
                 if (Files.TryGetValue(path, out byte[] data))
                 {
-                    context.Response.ContentLength64 = data.Length;
+                    context.Response.ContentLength64 = Announced.TryGetValue(path, out long length) ? length : data.Length;
                     context.Response.OutputStream.Write(data, 0, data.Length);
+                    if (length > 0)
+                        context.Response.Abort();
                 }
                 else
                 {

@@ -111,6 +111,9 @@ namespace Tests
             Assert.True(db.Query("database.item", output));
             Assert.Equal(4, output.FindLocations("database.item"));
             Assert.Equal("<database><item n=\"1\" even=\"no\" /><item n=\"3\" even=\"no\" /></database>", db.GetObjects("database.item", new TStringList { ["even"] = "no" }).XML);
+            Assert.Equal("4", db.GetProperty("database.item[last()]", "n").Value);
+            Assert.True(db.SetProperty("database.item[@even='no']", "even", "yes"));
+            Assert.Equal("3", db.GetProperty("database.item[@even='no']", "n").Value);
         }
 
         [Fact]

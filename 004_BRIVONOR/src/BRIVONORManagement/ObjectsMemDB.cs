@@ -4,7 +4,7 @@ namespace BRIVONOR.BRIVONORManagement
 {
     /// <summary>
     /// Paths are dotted locations turned into XPath. Query results are cached in locations and
-    /// reused while the same XPath is asked for again; a load or a removal drops the cache.
+    /// reused while the same XPath is asked for again; a load or any change drops the cache.
     /// </summary>
     public class ObjectsMemDB
     {
@@ -203,11 +203,11 @@ namespace BRIVONOR.BRIVONORManagement
 
             int index = -1;
 
-            // The text inside the brackets must be an integer, or Convert.ToInt32 throws
-            // FormatException. An index of 0 or less keeps the brackets in the query.
-            if (open > atsign && open > 0 && close == query.Length - 1)
+            // Only an integer inside the brackets is an index; any other predicate stays in the
+            // query. An index of 0 or less keeps the brackets in the query.
+            if (open > atsign && open > 0 && close == query.Length - 1 && Int32.TryParse(query.Substring(open + 1, close - open - 1), out int number))
             {
-                index = System.Convert.ToInt32(query.Substring(open + 1, close - open - 1));
+                index = number;
                 if (index > 0)
                   query = query.Substring(0, open);
             }
@@ -304,6 +304,7 @@ namespace BRIVONOR.BRIVONORManagement
             }
 
             found.AddNode(ObjectName);
+            this.ResetQuery();
             return true;
         }
 
@@ -320,6 +321,7 @@ namespace BRIVONOR.BRIVONORManagement
                 found.AddNode(ObjectName);
             else
                 found.AddNode(ObjectName, XML);
+            this.ResetQuery();
             return true;
         }
 
@@ -344,6 +346,7 @@ namespace BRIVONOR.BRIVONORManagement
             }
 
             found.AddNode(ObjectName, Properties);
+            this.ResetQuery();
             return true;
         }
 
@@ -384,6 +387,7 @@ namespace BRIVONOR.BRIVONORManagement
             }
 
             found.RemoveNodes(ObjectName, Properties);
+            this.ResetQuery();
             return true;
         }
 
@@ -612,6 +616,7 @@ namespace BRIVONOR.BRIVONORManagement
                     }
                 }
 
+                this.ResetQuery();
                 return true;
             }
 
@@ -687,6 +692,7 @@ namespace BRIVONOR.BRIVONORManagement
             }
 
             found.SetAttribute(PropertyName, PropertyValue);
+            this.ResetQuery();
             return true;
         }
 
@@ -707,6 +713,7 @@ namespace BRIVONOR.BRIVONORManagement
                 found.SetAttribute(propName, propValue);
             }
 
+            this.ResetQuery();
             return true;
         }
 
@@ -719,6 +726,7 @@ namespace BRIVONOR.BRIVONORManagement
             }
 
             found.RemoveAttribute(PropertyName);
+            this.ResetQuery();
             return true;
         }
 
@@ -744,6 +752,7 @@ namespace BRIVONOR.BRIVONORManagement
                 }
             }
 
+            this.ResetQuery();
             return true;
         }
 

@@ -53,12 +53,15 @@ namespace BRIVONOR.BRIVONORWeb
 			{
 				List<object> keys = new List<object>();
 
-				for (int i = 0; i < _downloadList.Count; i++)
+				lock (_downloadList)
 				{
-					DownloadInfo di = (DownloadInfo)_downloadList[i];
-					if (!di.paused && !di.queuing && !di.canceled && !di.completed)
+					for (int i = 0; i < _downloadList.Count; i++)
 					{
-						keys.Add(di.key);
+						DownloadInfo di = (DownloadInfo)_downloadList[i];
+						if (!di.paused && !di.queuing && !di.canceled && !di.completed)
+						{
+							keys.Add(di.key);
+						}
 					}
 				}
 				return keys;
@@ -123,21 +126,26 @@ namespace BRIVONOR.BRIVONORWeb
 
 		#region Dispose
 		/// <summary>
-		/// Cancels every entry and closes its event. IsDisposed then suppresses failure events and
-		/// stops queued downloads from being released. All exceptions are swallowed, so repeated
-		/// calls, including the one from the finalizer, do not throw.
+		/// Cancels every entry, wakes its worker and closes its event. IsDisposed then suppresses
+		/// failure events and stops queued downloads from being released. All exceptions are
+		/// swallowed, so repeated calls, including the one from the finalizer, do not throw.
 		/// </summary>
 		public void Dispose()
 		{
 			try
 			{
-				for (int i = 0; i < _downloadList.Count; i++)
+				lock (_downloadList)
 				{
-					DownloadInfo di = (DownloadInfo)_downloadList[i];
-					di.canceled = true;
-					di.threadEvent.Close();
+					for (int i = 0; i < _downloadList.Count; i++)
+					{
+						DownloadInfo di = (DownloadInfo)_downloadList[i];
+						di.canceled = true;
+						// Wakes a worker still waiting in the queue, so it sees canceled and ends.
+						di.threadEvent.Set();
+						di.threadEvent.Close();
+					}
+					_downloadList.Clear();
 				}
-				_downloadList.Clear();
 				this.IsDisposed = true;
 			}
 			catch (Exception)
@@ -275,6 +283,12 @@ namespace BRIVONOR.BRIVONORWeb
 										break;
 
 									bytesRead = s.Read(buff, 0, PACK_SIZE);
+									// A connection that ends before the announced length leaves
+									// the file short of the remote one.
+									if (bytesRead == 0 && totalBytesToRecieve != -1)
+									{
+										throw new Exception("Local stream does not match the remote server file");
+									}
 									fs.Write(buff, 0, bytesRead);
 									totalBytesRecieved += bytesRead;
 									bytesSinceLastSpeedCheck += bytesRead;
@@ -444,10 +458,13 @@ namespace BRIVONOR.BRIVONORWeb
 
 			// Added before ContinueQueuedDownloads runs, so the new entry is weighed for a free
 			// slot.
-			this._downloadList.Add(di);
-			if (File.Exists(saveAs))
+			lock (_downloadList)
 			{
-				FileInfo fi = new FileInfo(saveAs);
+				this._downloadList.Add(di);
+			}
+			if (File.Exists(di.saveAs))
+			{
+				FileInfo fi = new FileInfo(di.saveAs);
 				// Clears attributes such as read-only so the file can be deleted or overwritten.
 				fi.Attributes = FileAttributes.Normal;
 			}
@@ -523,9 +540,12 @@ namespace BRIVONOR.BRIVONORWeb
 		}
 		public void PauseDownload()
 		{
-			for (int i = 0; i < _downloadList.Count; i++)
+			lock (_downloadList)
 			{
-				this.PauseDownload(((DownloadInfo)_downloadList[i]).key);
+				for (int i = 0; i < _downloadList.Count; i++)
+				{
+					this.PauseDownload(((DownloadInfo)_downloadList[i]).key);
+				}
 			}
 		}
 		#endregion
@@ -556,9 +576,12 @@ namespace BRIVONOR.BRIVONORWeb
 		}
 		public void ResumeDownload()
 		{
-			for (int i = 0; i < _downloadList.Count; i++)
+			lock (_downloadList)
 			{
-				this.ResumeDownload(((DownloadInfo)_downloadList[i]).key);
+				for (int i = 0; i < _downloadList.Count; i++)
+				{
+					this.ResumeDownload(((DownloadInfo)_downloadList[i]).key);
+				}
 			}
 		}
 
@@ -567,11 +590,14 @@ namespace BRIVONOR.BRIVONORWeb
 		public List<object> GetPausedKeys()
 		{
 			List<object> returnList = new List<object>();
-			for (int i = 0; i < _downloadList.Count; i++)
+			lock (_downloadList)
 			{
-				if (((DownloadInfo)_downloadList[i]).paused)
+				for (int i = 0; i < _downloadList.Count; i++)
 				{
-					returnList.Add(((DownloadInfo)_downloadList[i]).key);
+					if (((DownloadInfo)_downloadList[i]).paused)
+					{
+						returnList.Add(((DownloadInfo)_downloadList[i]).key);
+					}
 				}
 			}
 			return returnList;
@@ -589,24 +615,30 @@ namespace BRIVONOR.BRIVONORWeb
 		}
 		public void StopDownload()
 		{
-			for (int i = 0; i < _downloadList.Count; i++)
+			lock (_downloadList)
 			{
-				this.StopDownload(((DownloadInfo)_downloadList[i]).key);
+				for (int i = 0; i < _downloadList.Count; i++)
+				{
+					this.StopDownload(((DownloadInfo)_downloadList[i]).key);
+				}
 			}
 		}
 		#endregion
 		#region GetDownloadInfo
 		private DownloadInfo GetDownloadInfo(object key)
 		{
-			for (int i = 0; i < _downloadList.Count; i++)
+			lock (_downloadList)
 			{
-				DownloadInfo di = (DownloadInfo)_downloadList[i];
-				// Keys are compared by reference, so callers must pass back the very object
-				// DownloadFile returned; an equal string built elsewhere does not match. Returns
-				// null when no entry holds the key.
-				if (di.key == key)
+				for (int i = 0; i < _downloadList.Count; i++)
 				{
-					return di;
+					DownloadInfo di = (DownloadInfo)_downloadList[i];
+					// Keys are compared by reference, so callers must pass back the very object
+					// DownloadFile returned; an equal string built elsewhere does not match. Returns
+					// null when no entry holds the key.
+					if (di.key == key)
+					{
+						return di;
+					}
 				}
 			}
 			return null;
@@ -616,21 +648,24 @@ namespace BRIVONOR.BRIVONORWeb
 		{
 			if (!this.IsDisposed)
 			{
-				this.ManagePriority();
-				//Sort my priority
-				_downloadList.Sort(new DownloadInfo().Compare);
-				for (int i = 0; i < _downloadList.Count; i++)
+				lock (_downloadList)
 				{
-						DownloadInfo di = (DownloadInfo)_downloadList[i];
-					if (di.queuing)
+					this.ManagePriority();
+					//Sort my priority
+					_downloadList.Sort(new DownloadInfo().Compare);
+					for (int i = 0; i < _downloadList.Count; i++)
 					{
-						// CurrentDownloading is recounted on each pass, so every promotion takes a
-						// slot; -1 means no limit. The list is sorted first, so higher priorities
-						// get free slots first.
-						if (this.CurrentDownloading < _maxDownloads || _maxDownloads == -1)
+							DownloadInfo di = (DownloadInfo)_downloadList[i];
+						if (di.queuing)
 						{
-							di.queuing = false;
-							di.threadEvent.Set();
+							// CurrentDownloading is recounted on each pass, so every promotion takes a
+							// slot; -1 means no limit. The list is sorted first, so higher priorities
+							// get free slots first.
+							if (this.CurrentDownloading < _maxDownloads || _maxDownloads == -1)
+							{
+								di.queuing = false;
+								di.threadEvent.Set();
+							}
 						}
 					}
 				}
@@ -643,22 +678,25 @@ namespace BRIVONOR.BRIVONORWeb
 		/// </summary>
 		private void ManagePriority()
 		{
-			_downloadList.Sort(new DownloadInfo().Compare);
-			int downloadInterval = 0;
-			int currentPrioLevel = (int)DownloadPriority.Normal;
-			if (_downloadList.Count > 0)
+			lock (_downloadList)
 			{
-				currentPrioLevel = (int)_downloadList[0].priority;
-			}
-			for (int i = 0; i < _downloadList.Count; i++)
-			{
-				DownloadInfo di = (DownloadInfo)_downloadList[i];
-				if ((int)di.priority != currentPrioLevel)
+				_downloadList.Sort(new DownloadInfo().Compare);
+				int downloadInterval = 0;
+				int currentPrioLevel = (int)DownloadPriority.Normal;
+				if (_downloadList.Count > 0)
 				{
-					currentPrioLevel = (int)di.priority;
-					downloadInterval += DOWNLOAD_PRIO_INTERVAL;
+					currentPrioLevel = (int)_downloadList[0].priority;
 				}
-				di.downloadInterval = downloadInterval;
+				for (int i = 0; i < _downloadList.Count; i++)
+				{
+					DownloadInfo di = (DownloadInfo)_downloadList[i];
+					if ((int)di.priority != currentPrioLevel)
+					{
+						currentPrioLevel = (int)di.priority;
+						downloadInterval += DOWNLOAD_PRIO_INTERVAL;
+					}
+					di.downloadInterval = downloadInterval;
+				}
 			}
 		}
 		public void SetPriority(object key, DownloadPriority prio)
