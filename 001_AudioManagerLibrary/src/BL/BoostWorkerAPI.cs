@@ -53,7 +53,7 @@ namespace AudioManagerLibrary.BL
         /// success is false when the device, its microphone line or the AGC control is missing, or
         /// the write fails.
         /// </summary>
-        public static void ChangeACGFunk(string deviceName, bool enable, out bool success)
+        public static void ChangeAGCFunk(string deviceName, bool enable, out bool success)
         {
             success = false;
             try
@@ -67,7 +67,7 @@ namespace AudioManagerLibrary.BL
             }
             catch (Exception ex)
             {
-                AudioManagerLogger.WriteLine("Error ChangeACGFunk" + ex.StackTrace);
+                AudioManagerLogger.WriteLine("Error ChangeAGCFunk" + ex.StackTrace);
             }
         }
 

@@ -26,7 +26,6 @@ namespace AudioManagerLibrary.BL
 
         public void ThreadProc()
         {
-            string threadName = Thread.CurrentThread.Name;
             bool isStop = false;
             // Init and Reset bracket the whole loop and run on this thread.
             BoostWorkerAPI.Init();
@@ -54,7 +53,7 @@ namespace AudioManagerLibrary.BL
                                 {
                                     bool resultSuccess = false;
                                     
-                                    BoostWorkerAPI.ChangeACGFunk(cmd.DeviceName, cmd.Level == 1, out resultSuccess);
+                                    BoostWorkerAPI.ChangeAGCFunk(cmd.DeviceName, cmd.Level == 1, out resultSuccess);
 
                                     cmd.IsSuccess = resultSuccess;
                                     cmd.EvMainEvent.Set();
