@@ -638,7 +638,7 @@ namespace AudioManagerLibrary.AudioMixer
                         uint* value = (uint*)mcdsPtr;
                         // Only an exact 1 counts as true. Any other value the driver returns reads
                         // as false.
-                        return (*value == 1 ? true : false);
+                        return *value == 1;
                     }
                 }
                 finally
@@ -697,7 +697,7 @@ namespace AudioManagerLibrary.AudioMixer
                         unsafe
                         {
                             uint* mcdb = (uint*)mcdsPtr;
-                            *mcdb = (value == true ? 1u : 0u);
+                            *mcdb = (value ? 1u : 0u);
                         }
                         
                         error = (MMErrors)MixerNative.mixerSetControlDetails(mHMixer, ref mcd, MIXER_SETCONTROLDETAILSFLAG.VALUE);
@@ -721,7 +721,7 @@ namespace AudioManagerLibrary.AudioMixer
                         unsafe
                         {
                             uint* mcdb = (uint*)mcdsPtr;
-                            *mcdb = (value == true ? 1u : 0u);
+                            *mcdb = (value ? 1u : 0u);
                         }
 
                         error = (MMErrors)MixerNative.mixerSetControlDetails(mHMixer, ref mcd, MIXER_SETCONTROLDETAILSFLAG.VALUE);

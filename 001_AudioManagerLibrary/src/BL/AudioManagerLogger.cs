@@ -77,9 +77,9 @@ namespace AudioManagerLibrary.BL
         /// </summary>
         public static string GetStackTrace()
         {
-            StackTrace trace2 = new StackTrace(true);
+            StackTrace trace = new StackTrace(true);
             StringBuilder stackTrace = new StringBuilder();
-            foreach (StackFrame frame in trace2.GetFrames())
+            foreach (StackFrame frame in trace.GetFrames())
             {
                 MethodBase method = frame.GetMethod();
                 stackTrace.AppendLine("Line: " + frame.GetFileLineNumber() + "\t" + method.DeclaringType.Name + "::" + method.Name + "()\t[Filename: " + frame.GetFileName() + "]");

@@ -67,7 +67,7 @@ namespace AudioManagerLibrary.BL
         /// <summary>
         /// The boost of the device's microphone source line (see BoostLogic.GetBoostInfo).
         /// </summary>
-        private BoostInfo GetMicrophoneBoosInfo(int devId)
+        private BoostInfo GetMicrophoneBoostInfo(int devId)
         {
             BoostInfo resultInfo = new BoostInfo();
 
@@ -90,8 +90,6 @@ namespace AudioManagerLibrary.BL
         /// </summary>
         private bool LogicIsGainMaxDB(RecordingDeviceInfo microphone, bool isExistNonUsbDevice)
         {
-            int countAllMicrophones = mixers.Recording.Devices.Count;
-
             if (!microphone.IsBEHeadset.HasValue)
             {
                 return false;
@@ -129,14 +127,14 @@ namespace AudioManagerLibrary.BL
 
 
                 GetCountBEMicrophonesByWin32();
-                GetCountBEMisrophoneByAudioMixer();
+                GetCountBEMicrophonesByAudioMixer();
             }
 
             /// <summary>
             /// _countMicrophoneMixer is the number of mixer devices whose name contains a
             /// configured headset name.
             /// </summary>
-            private void GetCountBEMisrophoneByAudioMixer()
+            private void GetCountBEMicrophonesByAudioMixer()
             {
                 _countMicrophoneMixer = 0;
                 foreach (MixerDetail devInfo in _mixers.Recording.Devices)
@@ -175,9 +173,8 @@ namespace AudioManagerLibrary.BL
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    string tryingToHandle = ex.ToString();
                 }
             }
 
@@ -194,7 +191,7 @@ namespace AudioManagerLibrary.BL
             /// True when as many headsets match by mixer name as by device ID. Where WMI is missing
             /// no device ID matches, so this is true only when no mixer name matches either.
             /// </summary>
-            public bool isPossibleBE()
+            public bool IsPossibleBE()
             {
                 return _countMicrophoneMixer == _countMicrophoneWin32;
             }
@@ -211,7 +208,7 @@ namespace AudioManagerLibrary.BL
         {
             try
             {
-                var devices = new List<IRecordingDeviceInfo>(); ;
+                var devices = new List<IRecordingDeviceInfo>();
 
                 DetectRecordingDevices detectRecordingDevices = new DetectRecordingDevices(mixers, lstBE);
 
@@ -241,7 +238,7 @@ namespace AudioManagerLibrary.BL
         /// </summary>
         private IRecordingDeviceInfo ConvertMixerDetail2RecordingDeviceInfo(MixerDetail mixerDetail, bool isDefault, DetectRecordingDevices detectRecordingDevices)
         {
-            RecordingDeviceInfo microphone = new RecordingDeviceInfo(); ;
+            RecordingDeviceInfo microphone = new RecordingDeviceInfo();
             microphone.Device = null;
             microphone.RecordingDeviceIndex = mixerDetail.DeviceId;
             microphone.RecordingDeviceId = mixerDetail.DeviceId.ToString();
@@ -249,7 +246,7 @@ namespace AudioManagerLibrary.BL
             microphone.FriendlyName = mixerDetail.MixerName;
             microphone.IsBEHeadset = null;
 
-            if (detectRecordingDevices.isPossibleBE())
+            if (detectRecordingDevices.IsPossibleBE())
             {
                 var be = lstBE.Find(x => { return mixerDetail.MixerName.IndexOf(x.name) > -1; });
                 if (be != null)
@@ -266,7 +263,7 @@ namespace AudioManagerLibrary.BL
             microphone.IsDefault = isDefault;
             bool isMaxGainDB = LogicIsGainMaxDB(microphone, detectRecordingDevices.IsExistNonUsbDevice());
             microphone.Gain = GetMicrophoneGainInfo(mixerDetail.DeviceId, isMaxGainDB);
-            microphone.Boost = GetMicrophoneBoosInfo(mixerDetail.DeviceId);
+            microphone.Boost = GetMicrophoneBoostInfo(mixerDetail.DeviceId);
             
             return microphone;
         }
