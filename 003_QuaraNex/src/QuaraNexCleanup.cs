@@ -70,12 +70,12 @@ namespace QuaraNex
 
 				// Second form keeps the state suffix, so a direct reference to a variant also
 				// counts.
-				string resourceFriendlyName2 = name;
-				lastIndex = resourceFriendlyName2.LastIndexOf('.');
-				resourceFriendlyName2 = resourceFriendlyName2.Insert(lastIndex, "_");
-				resourceFriendlyName2 = resourceFriendlyName2.Remove(lastIndex + 1, 1);
+				string resourceFriendlyNameWithState = name;
+				lastIndex = resourceFriendlyNameWithState.LastIndexOf('.');
+				resourceFriendlyNameWithState = resourceFriendlyNameWithState.Insert(lastIndex, "_");
+				resourceFriendlyNameWithState = resourceFriendlyNameWithState.Remove(lastIndex + 1, 1);
 
-				if (!resourceCollection.Contains(resourceFriendlyName.ToLower()) && !resourceCollection.Contains(resourceFriendlyName2.ToLower()))
+				if (!resourceCollection.Contains(resourceFriendlyName.ToLower()) && !resourceCollection.Contains(resourceFriendlyNameWithState.ToLower()))
 				{
 					// Rebuilds the disk path by turning dots into backslashes and restoring the
 					// final dot as the extension separator; a folder or file name that itself
