@@ -57,7 +57,7 @@ namespace BRIVONOR.BRIVONORWeb
 				{
 					for (int i = 0; i < _downloadList.Count; i++)
 					{
-						DownloadInfo di = (DownloadInfo)_downloadList[i];
+						DownloadInfo di = _downloadList[i];
 						if (!di.paused && !di.queuing && !di.canceled && !di.completed)
 						{
 							keys.Add(di.key);
@@ -107,7 +107,7 @@ namespace BRIVONOR.BRIVONORWeb
 			Queue = 1
 		}
 		#endregion
-		#region Contructors/Destructor
+		#region Constructors/Destructor
 		public FileDownloader(Control ctrl)
 		{
 			_invokerCtrl = ctrl;
@@ -138,7 +138,7 @@ namespace BRIVONOR.BRIVONORWeb
 				{
 					for (int i = 0; i < _downloadList.Count; i++)
 					{
-						DownloadInfo di = (DownloadInfo)_downloadList[i];
+						DownloadInfo di = _downloadList[i];
 						di.canceled = true;
 						// Wakes a worker still waiting in the queue, so it sees canceled and ends.
 						di.threadEvent.Set();
@@ -182,11 +182,11 @@ namespace BRIVONOR.BRIVONORWeb
 			{
 				DownloadInfo di1 = (DownloadInfo)x;
 				DownloadInfo di2 = (DownloadInfo)y;
-				if ((int)di1.priority > (int)di2.priority)
+				if (di1.priority > di2.priority)
 				{
 					return -1;
 				}
-				else if ((int)di1.priority < (int)di2.priority)
+				else if (di1.priority < di2.priority)
 				{
 					return 1;
 				}
@@ -199,7 +199,7 @@ namespace BRIVONOR.BRIVONORWeb
 
 		#region Download
 		/// <summary>
-		/// This routine runs on a seperate thread, downloading
+		/// This routine runs on a separate thread, downloading
 		/// the requested file 1,024 bytes at a time until the
 		/// file is completely downloaded.
 		/// </summary>
@@ -240,19 +240,19 @@ namespace BRIVONOR.BRIVONORWeb
 						request.Timeout = REQUEST_TIMEOUT;
 						request.KeepAlive = false;
 						response = (HttpWebResponse)request.GetResponse();
-						long totalBytesToRecieve = response.ContentLength;
+						long totalBytesToReceive = response.ContentLength;
 						// A length of -1 means the server sent none; the loop below then reads
 						// until Read returns 0.
-						if (totalBytesToRecieve == -1 && File.Exists(localPath))
+						if (totalBytesToReceive == -1 && File.Exists(localPath))
 						{
 							File.Delete(localPath);
 						}
 						fs = File.Open(localPath, FileMode.Create, FileAccess.Write);	//We'll overwrite it
-						if (totalBytesToRecieve != -1 && totalBytesToRecieve < fs.Length)
+						if (totalBytesToReceive != -1 && totalBytesToReceive < fs.Length)
 						{
 							throw new Exception("Local stream does not match the remote server file");
 						}
-						else if (totalBytesToRecieve > fs.Length || totalBytesToRecieve == -1)	//Total file size is bigger than the size already downloaded
+						else if (totalBytesToReceive > fs.Length || totalBytesToReceive == -1)	//Total file size is bigger than the size already downloaded
 						{
 							
 							while ((di.queuing || di.paused) && !di.canceled)
@@ -261,16 +261,16 @@ namespace BRIVONOR.BRIVONORWeb
 							}
 							if(!di.canceled)
 							{
-								e.TotalSize = totalBytesToRecieve;
+								e.TotalSize = totalBytesToReceive;
 								request.AddRange((int)fs.Length);
 
 								s = response.GetResponseStream();
-								long totalBytesRecieved = 0;
+								long totalBytesReceived = 0;
 								byte[] buff = new byte[PACK_SIZE];
 								TimeSpan speedChecker = new TimeSpan(DateTime.Now.Ticks);
 								int bytesSinceLastSpeedCheck = 0;
 								int bytesRead = -1;
-								while ((totalBytesToRecieve == -1 && bytesRead != 0) ||  (totalBytesToRecieve != -1 && totalBytesToRecieve > fs.Length))
+								while ((totalBytesToReceive == -1 && bytesRead != 0) ||  (totalBytesToReceive != -1 && totalBytesToReceive > fs.Length))
 								{
 									Thread.Sleep(di.downloadInterval);
 									// The flags are checked both before and after each read, so a
@@ -285,12 +285,12 @@ namespace BRIVONOR.BRIVONORWeb
 									bytesRead = s.Read(buff, 0, PACK_SIZE);
 									// A connection that ends before the announced length leaves
 									// the file short of the remote one.
-									if (bytesRead == 0 && totalBytesToRecieve != -1)
+									if (bytesRead == 0 && totalBytesToReceive != -1)
 									{
 										throw new Exception("Local stream does not match the remote server file");
 									}
 									fs.Write(buff, 0, bytesRead);
-									totalBytesRecieved += bytesRead;
+									totalBytesReceived += bytesRead;
 									bytesSinceLastSpeedCheck += bytesRead;
 									while ((di.queuing || di.paused) && !di.canceled)
 									{
@@ -544,7 +544,7 @@ namespace BRIVONOR.BRIVONORWeb
 			{
 				for (int i = 0; i < _downloadList.Count; i++)
 				{
-					this.PauseDownload(((DownloadInfo)_downloadList[i]).key);
+					this.PauseDownload(_downloadList[i].key);
 				}
 			}
 		}
@@ -580,7 +580,7 @@ namespace BRIVONOR.BRIVONORWeb
 			{
 				for (int i = 0; i < _downloadList.Count; i++)
 				{
-					this.ResumeDownload(((DownloadInfo)_downloadList[i]).key);
+					this.ResumeDownload(_downloadList[i].key);
 				}
 			}
 		}
@@ -594,9 +594,9 @@ namespace BRIVONOR.BRIVONORWeb
 			{
 				for (int i = 0; i < _downloadList.Count; i++)
 				{
-					if (((DownloadInfo)_downloadList[i]).paused)
+					if (_downloadList[i].paused)
 					{
-						returnList.Add(((DownloadInfo)_downloadList[i]).key);
+						returnList.Add(_downloadList[i].key);
 					}
 				}
 			}
@@ -619,7 +619,7 @@ namespace BRIVONOR.BRIVONORWeb
 			{
 				for (int i = 0; i < _downloadList.Count; i++)
 				{
-					this.StopDownload(((DownloadInfo)_downloadList[i]).key);
+					this.StopDownload(_downloadList[i].key);
 				}
 			}
 		}
@@ -631,7 +631,7 @@ namespace BRIVONOR.BRIVONORWeb
 			{
 				for (int i = 0; i < _downloadList.Count; i++)
 				{
-					DownloadInfo di = (DownloadInfo)_downloadList[i];
+					DownloadInfo di = _downloadList[i];
 					// Keys are compared by reference, so callers must pass back the very object
 					// DownloadFile returned; an equal string built elsewhere does not match. Returns
 					// null when no entry holds the key.
@@ -651,11 +651,11 @@ namespace BRIVONOR.BRIVONORWeb
 				lock (_downloadList)
 				{
 					this.ManagePriority();
-					//Sort my priority
+					//Sort by priority
 					_downloadList.Sort(new DownloadInfo().Compare);
 					for (int i = 0; i < _downloadList.Count; i++)
 					{
-							DownloadInfo di = (DownloadInfo)_downloadList[i];
+							DownloadInfo di = _downloadList[i];
 						if (di.queuing)
 						{
 							// CurrentDownloading is recounted on each pass, so every promotion takes a
@@ -689,7 +689,7 @@ namespace BRIVONOR.BRIVONORWeb
 				}
 				for (int i = 0; i < _downloadList.Count; i++)
 				{
-					DownloadInfo di = (DownloadInfo)_downloadList[i];
+					DownloadInfo di = _downloadList[i];
 					if ((int)di.priority != currentPrioLevel)
 					{
 						currentPrioLevel = (int)di.priority;
@@ -758,7 +758,7 @@ namespace BRIVONOR.BRIVONORWeb
 					}
 					catch(ObjectDisposedException)
 					{
-						//The calling control has been dipossed. Ignore this safely.
+						//The calling control has been disposed. Ignore this safely.
 					}
 				}
 				else if (_invokerCtrl == null)
