@@ -53,8 +53,7 @@ namespace BRIVONOR.BRIVONORManagement
         }
 
         private String CharReplace(String text, char from, char to, Boolean ReplaceInBlock) {
-            char[] charsFind = new char[text.Length];
-            charsFind = text.ToCharArray();
+            char[] charsFind = text.ToCharArray();
 
             int size = text.Length;
             int block = 0;
@@ -103,12 +102,8 @@ namespace BRIVONOR.BRIVONORManagement
             this.New("database");
         }
 
-        ~ObjectsMemDB()
-        {
-        }
-
         // ******************************************************************
-        // Location virtualization in the form of XPath querries
+        // Location virtualization in the form of XPath queries
 
         private static String ALL_PREFIX = "$$:";
         /// <summary>
