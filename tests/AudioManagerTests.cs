@@ -53,13 +53,12 @@ namespace Tests
         [Fact]
         public void RecordingDevicesHaveTheirDefaultHeadsetAndRanges()
         {
-            IFunctionDevice devices = WithDevices("HD Audio|both|play\nUSB Headset Pro|record|record\nMonitor|play|\n");
+            IFunctionDevice devices = WithDevices("HD Audio|both|play|HDAUDIO\\FUNC_01\nUSB Headset Pro|record|record|USB\\VID_0000&PID_0000\\5&2\nMonitor|play|\n");
 
-            // Without WMI no headset matches by device ID, so with one matching by name the counts
-            // disagree: the headset status is unknown and every microphone gets 14 dB.
+            // The headset matches by name and, through WMI, by device ID; HD Audio is not USB.
             List<IRecordingDeviceInfo> mics = devices.GetRecordingDevices();
-            Assert.Equal(new[] { "0 HD Audio False  14", "1 USB Headset Pro True  14" },
-                mics.Select(m => m.RecordingDeviceId + " " + m.RecordingDeviceName + " " + m.IsDefault + " " + m.IsBEHeadset + " " + m.Gain.MaxLevelDB));
+            Assert.Equal(new[] { "0 HD Audio False False  14", "1 USB Headset Pro True True USB\\VID_0000&PID_0000 24" },
+                mics.Select(m => m.RecordingDeviceId + " " + m.RecordingDeviceName + " " + m.IsDefault + " " + m.IsBEHeadset + " " + m.HId + " " + m.Gain.MaxLevelDB));
             Assert.Equal(new[] { 0, 65535, 100, 32767 }, new[] { mics[1].Gain.MinLevel, mics[1].Gain.MaxLevel, mics[1].Gain.Increment, mics[1].Gain.CurrentLevel });
             Assert.Equal(DS_BOOST_TYPE_EN.DS_BOOST_BOOLEAN, mics[1].Boost.BoostType);
             Assert.Equal(new[] { 0f, 1f, -1f }, new[] { mics[1].Boost.MinGainDB, mics[1].Boost.MaxGainDB, mics[1].Boost.GainStepSizeDB });
@@ -72,6 +71,13 @@ namespace Tests
 
             // With no headset present the counts agree; a microphone that is not USB keeps 14 dB.
             Assert.Equal(new[] { "False 14" }, WithDevices("HD Audio|both|both\n").GetRecordingDevices().Select(m => m.IsBEHeadset + " " + m.Gain.MaxLevelDB));
+            // When every microphone is a headset or USB, the others get 24 dB too.
+            Assert.Equal(new[] { "False 24", "True 24" }, WithDevices("USB Cam|record||USB\\VID_2222\nUSB Headset|record|record|USB\\VID_0000&PID_0000\n")
+                .GetRecordingDevices().Select(m => m.IsBEHeadset + " " + m.Gain.MaxLevelDB));
+            // A headset that WMI does not list matches by name alone: the counts disagree, so its
+            // status is unknown and every microphone gets 14 dB.
+            Assert.Equal(new[] { " 14", " 14" }, WithDevices("USB Cam|record||USB\\VID_2222\nUSB Headset|record|record\n")
+                .GetRecordingDevices().Select(m => m.IsBEHeadset + " " + m.Gain.MaxLevelDB));
         }
 
         [Fact]

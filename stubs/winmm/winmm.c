@@ -5,7 +5,8 @@
  * The mixer devices come from the text file named by the environment variable WINMM_DEVICES, read
  * again whenever the variable names another file. Each line is "name|kind|defaults": kind is
  * record, play or both; defaults is empty or says which default the device is: record, play or
- * both. Lines starting with '#' are skipped.
+ * both. A fourth field, "|hardware ID", is for the WMI stand-in (stubs/System.Management) and is
+ * ignored here. Lines starting with '#' are skipped.
  *
  * A device that records has a wave-in destination with one microphone source line, which holds a
  * volume, a mute, a "Microphone Boost" on/off and an "AGC" on/off control. A device that plays has
@@ -154,6 +155,7 @@ static void load(void)
             *defaults++ = '\0';
         else
             defaults = "";
+        defaults[strcspn(defaults, "|")] = '\0';
 
         device_t *d = &devices[ndevices];
         snprintf(d->name, sizeof d->name, "%s", text);
